@@ -1,5 +1,4 @@
 using System;
-using DevExpress.Xpf.Core.Native;
 using System.Windows.Controls;
 using System.Windows;
 using DevExpress.Mvvm.Native;
